@@ -183,7 +183,7 @@ namespace DiskQuery
             //
             //  Creating report of Files:
             //
-            if (optionsOutput.OutputType == OutputTypeOptions.Files || optionsOutput.OutputType == OutputTypeOptions.Both)
+            if (optionsOutput.OutputType == OutputTypeOptions.Files || optionsOutput.OutputType == OutputTypeOptions.FilesFolders)
             {
                 sb.AppendLine();
 
@@ -297,7 +297,7 @@ namespace DiskQuery
             //
             //  Creating report of Folders:
             //
-            if (optionsOutput.OutputType == OutputTypeOptions.Folders || optionsOutput.OutputType == OutputTypeOptions.Both)
+            if (optionsOutput.OutputType == OutputTypeOptions.Folders || optionsOutput.OutputType == OutputTypeOptions.FilesFolders)
             {
                 sb.AppendLine();
 
