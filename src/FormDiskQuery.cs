@@ -303,9 +303,10 @@ namespace DiskQuery
             listViewBrowser.Items.Clear();
             foreach (DriveInfo dr in drives)
             {
-                // Drive names come with a trailing separator, so "C:\" is shown as "C:".
-                // PathManager receives this two-character form when the item is activated.
-                listViewBrowser.Items.Add(dr.Name.Substring(0, 2), 1);
+                // A Windows drive's trailing separator is dropped, so "C:\" is shown as "C:";
+                // a mount point under Mono ("/", "/work") keeps its whole name. PathManager
+                // receives this form when the item is activated.
+                listViewBrowser.Items.Add(dr.Name.TrimEnd('\\'), 1);
             }
 
             if (drivesMenu)
@@ -315,8 +316,9 @@ namespace DiskQuery
                 {
                     // The volume label is read only when IsReady is true, because reading it from
                     // a drive that is not ready throws. For example, a ready drive labelled Data
-                    // shows as "D: [Data]" and an empty optical drive shows as "E:".
-                    toolButtonDrives.DropDownItems.Add(dr.Name.Substring(0, 2) + (dr.IsReady ? (!string.IsNullOrEmpty(dr.VolumeLabel) ? " [" + dr.VolumeLabel + "]" : "") : ""), null, ToolButtonDrives_ItemsClick);
+                    // shows as "D: [Data]" and an empty optical drive shows as "E:". The Tag holds
+                    // the name that the list shows.
+                    toolButtonDrives.DropDownItems.Add(dr.Name.TrimEnd('\\') + (dr.IsReady ? (!string.IsNullOrEmpty(dr.VolumeLabel) ? " [" + dr.VolumeLabel + "]" : "") : ""), null, ToolButtonDrives_ItemsClick).Tag = dr.Name.TrimEnd('\\');
                 }
             }
 
@@ -357,10 +359,10 @@ namespace DiskQuery
         private void ToolButtonDrives_ItemsClick(object _sender, EventArgs _e)
         {
             PathManager.ClearPath();
-            // The first two characters strip the " [label]" suffix added when the drop-down was
-            // built. For example, "D: [Data]" becomes "D:", which matches the names RetrieveDrives
+            // The Tag holds the name without the " [label]" suffix added when the drop-down was
+            // built. For example, "D: [Data]" gives "D:", which matches the names RetrieveDrives
             // puts in the list.
-            PathManager.AddToPath(((ToolStripMenuItem)_sender).Text.Substring(0, 2));
+            PathManager.AddToPath((string)((ToolStripMenuItem)_sender).Tag);
             PrepareBrowser();
             EnableBackButton();
         }

@@ -45,6 +45,12 @@ namespace DiskQuery.Components
             for (int i = 0; i < pathArrayList.Count; i++)
             {
                 strBuilder.Append(pathArrayList[i]);
+                // A root that already ends in a separator, such as "/" under Mono, takes no "\"
+                // after it: Mono refuses "/\" as a malformed UNC path.
+                if (pathArrayList[i].ToString().EndsWith("/"))
+                {
+                    continue;
+                }
                 //при наличии одного элемента строки, его необходимо бедет дополнить "\"
                 if (pathArrayList.Count == 1)
                 {
