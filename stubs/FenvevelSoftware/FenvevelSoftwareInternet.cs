@@ -7,7 +7,7 @@ namespace FenvevelSoftware
 {
     public static class FenvevelSoftwareInternet
     {
-        public const string WebSite = "http://www.vendor.example";
+        private const string WebSite = "http://www.vendor.example";
 
         public static void FenvevelSoftwareWebSite()
         {
