@@ -186,7 +186,10 @@ namespace DiskQuery
                         try
                         {
                             // The registry's name for the file type, as in the TEXT report.
-                            sb.Append(Cell(WebUtility.HtmlEncode(Registry.ClassesRoot.OpenSubKey(file.Extension.Substring(1).ToLower(CultureInfo.InvariantCulture) + "file").GetValue("").ToString())));
+                            using (RegistryKey typeKey = Registry.ClassesRoot.OpenSubKey(file.Extension.Substring(1).ToLower(CultureInfo.InvariantCulture) + "file"))
+                            {
+                                sb.Append(Cell(WebUtility.HtmlEncode(typeKey.GetValue("").ToString())));
+                            }
                         }
                         catch
                         {

@@ -234,16 +234,20 @@ namespace DiskQuery
                                 // Looks up the default value of the key built from the lowercased
                                 // extension plus "file", so ".TXT" reads HKCR\txtfile. A missing
                                 // key makes OpenSubKey return null, and GetValue then throws,
-                                // which lands in the catch.
-                                sb.Append(" | " + Registry.ClassesRoot.OpenSubKey(file.Extension.Substring(1).ToLower(CultureInfo.InvariantCulture) + "file").GetValue("").ToString());
+                                // which lands in the catch. The key is closed after the read.
+                                using (RegistryKey typeKey = Registry.ClassesRoot.OpenSubKey(file.Extension.Substring(1).ToLower(CultureInfo.InvariantCulture) + "file"))
+                                {
+                                    sb.Append(" | " + typeKey.GetValue("").ToString());
+                                }
                             }
                             catch
                             {
                                 // An empty extension makes Substring(1) throw, so a file without
-                                // an extension gets no Type cell at all.
+                                // an extension gets an empty Type cell.
+                                sb.Append(" | ");
                                 if (file.Extension.Length > 0)
                                 {
-                                    sb.Append(" | " + file.Extension.Substring(1).ToLower(CultureInfo.InvariantCulture));
+                                    sb.Append(file.Extension.Substring(1).ToLower(CultureInfo.InvariantCulture));
                                 }
                             }
                         }

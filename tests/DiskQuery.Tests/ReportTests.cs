@@ -74,9 +74,9 @@ namespace DiskQuery.Tests
             Assert.Contains("\t2 Files" + Environment.NewLine, text);
             Assert.Contains("\t1 Folder" + Environment.NewLine, text);
             // No registered type here: the Type falls back to the lowercased extension, and a file
-            // without an extension gets no Type cell.
+            // without an extension gets an empty Type cell.
             Assert.Contains("a.TXT | txt" + Environment.NewLine, text);
-            Assert.Contains(Environment.NewLine + "noext" + Environment.NewLine, text);
+            Assert.Contains(Environment.NewLine + "noext | " + Environment.NewLine, text);
 
             output.OutputType = OutputTypeOptions.Files;
             text = Report(new FormReportText(Harness.MakeFolder(new string[0], new string[0]), files, new OptionsFolders(), output, new OptionsReport()));
